@@ -7,6 +7,7 @@ using Paway.Windows.Forms;
 using QuizshowRegClass;
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.Data;
 using System.Diagnostics;
 using System.Drawing;
@@ -320,7 +321,7 @@ namespace WindowsFormsApp3
 		    {
 			    Thread thre = new Thread(new ParameterizedThreadStart((timeout) =>
 			    {
-				    string url = "http://media.ttsvendor.example:1990/" + this.backmusic;
+				    string url = ConfigurationManager.AppSettings["mediaurl"] + this.backmusic;
 				    UrlMusic2.PlayMp3FromUrl(url, (int) timeout, btn_backmusci);
 			    })) {IsBackground = true};
 			    thre.Start(10000000);
@@ -437,7 +438,7 @@ namespace WindowsFormsApp3
                                         <prosody rate='{9}%' pitch='{10}%' volume='{11}%'>{12}</prosody>
                                     </mstts:express-as>
                                 </voice>
-                              </speak>", language, "http://media.ttsvendor.example:1990/" + backmusic,
+                              </speak>", language, ConfigurationManager.AppSettings["mediaurl"] + backmusic,
 				    num_backmuscivolume.Value, num_fadein.Value, num_fadeout.Value, voice, style, role, num_degree.Value,
 				    num_speech.Value - 100, num_rate.Value - 100, num_volume.Value, listwenben[i]);
 
@@ -607,10 +608,10 @@ namespace WindowsFormsApp3
 	    {
 		    if (btn_style.Text == "播放")
 		    {
-			    Console.WriteLine("http://media.ttsvendor.example:1990/" + stylefilename);
+			    Console.WriteLine(ConfigurationManager.AppSettings["mediaurl"] + stylefilename);
 			    Thread thre = new Thread(new ParameterizedThreadStart((timeout) =>
 			    {
-				    UrlMusic1.PlayMp3FromUrl("http://media.ttsvendor.example:1990/" + stylefilename, (int) timeout,
+				    UrlMusic1.PlayMp3FromUrl(ConfigurationManager.AppSettings["mediaurl"] + stylefilename, (int) timeout,
 					    btn_style);
 			    })) {IsBackground = true};
 			    thre.Start(10000000);

@@ -1,0 +1,7 @@
+namespace DataClass
+{
+    public class MyModule
+    {
+        public static string softversion;
+    }
+}
