@@ -4,6 +4,7 @@ using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using DataClass;
 using WindowsFormsApp3;
 using Xunit;
 
@@ -73,5 +74,20 @@ namespace Tests
         }
 
         public static T Dialog<T>() where T : Form => Until(() => Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible));
+
+        // the text of the next Frm_msg, closed with its 确定 button
+        public static string Message()
+        {
+            var msg = Dialog<Frm_msg>();
+            return Do(() =>
+            {
+                Get<Button>(msg, "btn_ok").PerformClick();
+                return Get<Label>(msg, "lab_msg").Text;
+            });
+        }
+
+        public static string[] Items(Form1 form, string combo) => Do(() => Get<ComboBox>(form, combo).Items.Cast<string>().ToArray());
+
+        public static void Choose(Form1 form, string combo, string item) => Do(() => Get<ComboBox>(form, combo).SelectedItem = item);
     }
 }
