@@ -447,7 +447,7 @@ namespace WindowsFormsApp3
 			    synthesizer.Synthesizing += (s, e) =>
 			    {
 				    totalsize += e.Result.AudioData.Length;
-				    form.Invoke(new Action(() =>
+				    this.Invoke(new Action(() =>
 				    {
 					    form.label1.Text = (totalsize / 1024).ToString() + "KB";
 				    }));

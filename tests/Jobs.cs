@@ -1,8 +1,13 @@
 using System;
+using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using DataClass;
+using DataClass.Utils;
+using NAudio.Wave;
 using QuizshowRegClass;
 using WindowsFormsApp3;
 using Xunit;
@@ -143,6 +148,198 @@ namespace Tests
             Assert.Null(new Myclass().getDataTable("select * from nosuchtable"));
             Assert.Null(new Myclass().getDataRow("select * from nosuchtable"));
             Assert.Null(new Myclass().getsqldata("select * from nosuchtable"));
+        }
+    
+        [Fact]
+        public void StyleSamplePlays()
+        {
+            var form = Start();
+            Choose(form, "cmb_style", "愉快");
+            Assert.Equal(new[] {"停止", "播放"}, Play(form, "btn_style"));
+            var played = File.ReadAllBytes(Played);
+            Assert.Equal(22050, BitConverter.ToInt32(played, 24));
+            var samples = Samples("http://localhost:1990/style/xiaoxiao-cheerful.mp3");
+            Assert.InRange((played.Length - 44) / 2, samples - 2048, samples);
+            Do(form.Dispose);
+        }
+
+        [Fact]
+        public void BackgroundMusicPlaysAndResets()
+        {
+            var form = Start();
+            Choose(form, "cmb_backmusic", "钢琴曲");
+            Assert.Equal(new[] {"停止", "播放"}, Play(form, "btn_backmusci"));
+            var samples = Samples("http://localhost:1990/music/piano.mp3");
+            Assert.InRange((new FileInfo(Played).Length - 44) / 2, samples - 2048, samples);
+
+            Do(Get<Button>(form, "qqButton3").PerformClick);
+            Assert.Equal("无", Do(() => Get<ComboBox>(form, "cmb_backmusic").Text));
+            File.Delete(Played);
+            Do(Get<Button>(form, "btn_backmusci").PerformClick);
+            Thread.Sleep(1000);
+            Assert.False(File.Exists(Played));
+            Do(form.Dispose);
+        }
+
+        [Fact]
+        public void ContactShowsTheBundledQrImage()
+        {
+            var form = Start();
+            Do(() => Get<Paway.Windows.Forms.ToolBar>(form, "toolBar1").SelectedIndex = 1);
+            Assert.Same(Get<TabPage>(form, "tabPage2"), Do(() => Get<TabControl>(form, "tabControl1").SelectedTab));
+            Assert.NotNull(Do(() => Get<PictureBox>(form, "pictureBox1").BackgroundImage));
+            Do(form.Dispose);
+        }
+
+        [Fact]
+        public void RegistrationIsRefused()
+        {
+            var form = Start();
+            Post(() => Get<Paway.Windows.Forms.ToolBar>(form, "toolBar1").SelectedIndex = 2);
+            var reg = Dialog<Form4>();
+            Post(Get<Button>(reg, "btn_reg").PerformClick);
+            Assert.Equal("请输入注册码", Message());
+            Do(() => Get<TextBox>(reg, "txt_code").Text = "TTS-2026-0001");
+            Post(Get<Button>(reg, "btn_reg").PerformClick);
+            Assert.Equal("注册码无效，注册失败", Message());
+            Assert.False(File.Exists(Path.Combine(Path.GetDirectoryName(typeof(SoftReg).Assembly.Location), "regcode.txt")));
+            Do(reg.Close);
+            Assert.False(PublicRegVar.boolreg);
+            Do(form.Dispose);
+        }
+    
+        private static int Total(int key) => int.Parse(new Myclass().getsqldata("select total from AzureTotal where id = " + key));
+
+        [Fact]
+        public void SynthesisRecordsTheUseAndPlays()
+        {
+            var form = Start();
+            var before = Total(1);
+            const string text = "你好，这是一段测试语音。";
+            var play = Get<Button>(form, "btn_playAudio");
+            var texts = new List<string>();
+            Do(() => play.TextChanged += (s, e) => texts.Add(play.Text));
+            Assert.Equal("语音合成成功", Synthesise(form, text));
+            Assert.Equal(before - text.Length, Total(1));
+            Assert.Equal(text.Length.ToString(),
+                new Myclass().getsqldata("select datalength from AzurettsRecord where wenben = '" + text + "' and platform = '电脑软件'"));
+            Assert.Equal(new[] {"停止播放", "播放音频"}, Until(() => texts.Count == 2 ? texts : null));
+
+            Choose(form, "cmb_voice", "晓悠");
+            var spare = Total(3);
+            Assert.Equal("语音合成成功", Synthesise(form, text));
+            Assert.Equal(spare - text.Length, Total(3));
+            Do(form.Dispose);
+        }
+    
+        [Fact]
+        public void ACanceledPartIsLoggedKeptAndRecorded()
+        {
+            var form = Start();
+            var log = Path.Combine(Path.GetDirectoryName(typeof(LogHelper).Assembly.Location), "ttslog.txt");
+            File.Delete(log);
+            const string text = "你好 & 再见";
+            Assert.Equal("语音合成失败，请重试", Synthesise(form, text));
+            Assert.Contains("区域：eastasia", File.ReadAllText(log));
+            Assert.Contains("SSML", File.ReadAllText(log));
+            Assert.Equal(text, Do(() => Get<TextBox>(form, "txt_data").Text));
+            Assert.Equal("0", new Myclass().getsqldata("select datalength from AzurettsRecord where wenben = '你好 & 再见'"));
+            Assert.Equal("1", new Myclass().getsqldata("select canuse from AzureTotal where id = 1"));
+            Assert.Null(Get<byte[]>(form, "AudioData"));
+            Do(form.Dispose);
+        }
+
+        [Fact]
+        public void AnotherVersionAsksForTheUpdate()
+        {
+            var form = Start();
+            MyModule.softversion = "0.9.0";
+            try
+            {
+                Post(Get<Button>(form, "qqButton1").PerformClick);
+                var version = Dialog<FormVersion>();
+                Assert.Equal("发现新版本，请更新到最新版本后再使用", Do(() => Get<Label>(version, "lab_tip").Text));
+                Assert.Empty(Do(() => Application.OpenForms.OfType<Form3>().Where(f => f.Visible).ToArray()));
+                Do(version.Close);
+            }
+            finally
+            {
+                MyModule.softversion = WindowsFormsApp3.Properties.Resources.Version;
+            }
+
+            Do(form.Dispose);
+        }
+
+        [Fact]
+        public void PlayAudioPlaysTheSynthesisedAudio()
+        {
+            var form = Start();
+            var play = Get<Button>(form, "btn_playAudio");
+            Post(play.PerformClick);
+            Assert.Equal("请先合成音频", Message());
+            var texts = new List<string>();
+            Do(() => play.TextChanged += (s, e) => texts.Add(play.Text));
+            Synthesise(form, "今天天气很好，我们一起去公园散步吧。");
+            Until(() => texts.Count == 2);
+            File.Delete(Played);
+            Do(play.PerformClick);
+            Assert.Equal(new[] {"停止播放", "播放音频", "停止播放", "播放音频"}, Until(() => texts.Count == 4 ? texts : null));
+            var audio = Get<byte[]>(form, "AudioData");
+            var played = File.ReadAllBytes(Played).Skip(44).ToArray();
+            Assert.NotEmpty(played);
+            Assert.Equal(audio.Skip(44).Take(played.Length), played);
+            Do(form.Dispose);
+        }
+
+        private static Form SaveDialog() => Dialog<Form>("请选择要保存的目录");
+
+        [Fact]
+        public void DownloadSavesTheAudioAsOneWav()
+        {
+            var form = Start();
+            var download = Get<Button>(form, "btn_download");
+            Post(download.PerformClick);
+            Assert.Equal("请先合成音频", Message());
+            Synthesise(form, "下载测试。");
+            Post(download.PerformClick);
+            Do(Get<Button>(Dialog<FormUpload>(), "btn_yes").PerformClick);
+            var save = SaveDialog();
+            const string file = "/tmp/tts-download.mp3";
+            File.Delete(file);
+            Do(() =>
+            {
+                save.Controls.OfType<ComboBox>().First(c => c.Text == "顶伯文字转语音软件.mp3").Text = file;
+                save.Controls.OfType<Button>().First(b => b.Text == "Save").PerformClick();
+            });
+            Assert.Equal("保存成功!", Message());
+            using (var saved = new WaveFileReader(file))
+            using (var synthesised = new WaveFileReader(new MemoryStream(Get<byte[]>(form, "AudioData"))))
+            {
+                Assert.Equal(synthesised.WaveFormat, saved.WaveFormat);
+                var expected = new byte[synthesised.Length];
+                synthesised.Read(expected, 0, expected.Length);
+                var actual = new byte[saved.Length];
+                saved.Read(actual, 0, actual.Length);
+                Assert.Equal(expected, actual);
+            }
+
+            Do(form.Dispose);
+        }
+
+        [Fact]
+        public void UnregisteredDownloadOffersRegistrationOrCancel()
+        {
+            var form = Start();
+            Synthesise(form, "选择测试。");
+            var download = Get<Button>(form, "btn_download");
+            Post(download.PerformClick);
+            Do(Get<Button>(Dialog<FormUpload>(), "btn_reg").PerformClick);
+            Do(Dialog<Form4>().Close);
+            Post(download.PerformClick);
+            Do(Get<Button>(Dialog<FormUpload>(), "btn_cancel").PerformClick);
+            Thread.Sleep(1000);
+            Assert.Empty(Do(() => Application.OpenForms.Cast<Form>().Where(f => f.Visible && !(f is Form1)).ToArray()));
+            Do(form.Dispose);
         }
     }
 }

@@ -1,10 +1,14 @@
 using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Net;
 using System.Configuration;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using DataClass;
+using NLayer;
 using WindowsFormsApp3;
 using Xunit;
 
@@ -40,7 +44,7 @@ namespace Tests
             AppDomain.CurrentDomain.ProcessExit += (s, e) =>
             {
                 Post(Application.ExitThread);
-                thread.Join();
+                thread.Join(5000);
             };
         }
 
@@ -73,7 +77,8 @@ namespace Tests
             }
         }
 
-        public static T Dialog<T>() where T : Form => Until(() => Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible));
+        public static T Dialog<T>(string title = null) where T : Form =>
+            Until(() => Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && (title == null || f.Text == title)));
 
         // the text of the next Frm_msg, closed with its 确定 button
         public static string Message()
@@ -84,6 +89,46 @@ namespace Tests
                 Get<Button>(msg, "btn_ok").PerformClick();
                 return Get<Label>(msg, "lab_msg").Text;
             });
+        }
+
+        // what reached the sound device: stubs/asound.conf has ALSA write it to this WAV file
+        public const string Played = "/tmp/tts-played.wav";
+
+        // clicks a play button and waits for it to read 播放 again; gives the texts it went through
+        public static List<string> Play(Form1 form, string button)
+        {
+            File.Delete(Played);
+            var texts = new List<string>();
+            var control = Get<Button>(form, button);
+            Do(() => control.TextChanged += (s, e) => texts.Add(control.Text));
+            Do(control.PerformClick);
+            Until(() => texts.Contains("播放") ? texts : null);
+            // Mono's SoundPlayer closes the device, and ALSA writes out the file, only when it is finalised
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+            return texts;
+        }
+
+        // the samples of the MP3 at the address, decoded
+        public static int Samples(string url)
+        {
+            var mp3 = new MpegFile(new MemoryStream(new WebClient().DownloadData(url)));
+            var buffer = new float[4096];
+            int count, total = 0;
+            while ((count = mp3.ReadSamples(buffer, 0, buffer.Length)) > 0) total += count;
+            return total;
+        }
+
+        // types the text, presses 合成音频 and waits for Form3's result, then closes Form3; gives Form3's status
+        public static string Synthesise(Form1 form, string text)
+        {
+            Do(() => Get<TextBox>(form, "txt_data").Text = text);
+            Post(Get<Button>(form, "qqButton1").PerformClick);
+            var progress = Dialog<Form3>();
+            Until(() => progress.btn_makevoice.Visible);
+            var status = Do(() => progress.label3.Text);
+            Do(progress.btn_makevoice.PerformClick);
+            return status;
         }
 
         public static string[] Items(Form1 form, string combo) => Do(() => Get<ComboBox>(form, combo).Items.Cast<string>().ToArray());

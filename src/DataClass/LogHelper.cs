@@ -11,7 +11,7 @@ namespace DataClass.Utils
         // appends a dated entry to ttslog.txt beside the program
         public static void AppendttsLog(string orderid, string softname, string text)
         {
-            File.AppendAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ttslog.txt"),
+            File.AppendAllText(Path.Combine(Path.GetDirectoryName(typeof(LogHelper).Assembly.Location), "ttslog.txt"),
                 DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + " " + softname + " " + orderid + Environment.NewLine + text +
                 Environment.NewLine);
         }

@@ -11,7 +11,7 @@ namespace QuizshowRegClass
 {
     public class SoftReg
     {
-        private static readonly string regfile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "regcode.txt");
+        private static readonly string regfile = Path.Combine(Path.GetDirectoryName(typeof(SoftReg).Assembly.Location), "regcode.txt");
 
         // the row of the version table (软件版本管理) for this software, null when the database can't be read
         public static DataRow GetVersionRow()
