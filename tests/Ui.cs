@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.IO;
 using System.Net;
-using System.Configuration;
 using System.Linq;
 using System.Reflection;
 using System.Threading;

@@ -22,7 +22,7 @@ namespace DataClass
 
         public void Play()
         {
-            var context = SynchronizationContext.Current ?? new SynchronizationContext();
+            var context = SynchronizationContext.Current;
             new Thread(() =>
             {
                 for (var i = 0; i < Looping && !stopping; i++)
