@@ -30,16 +30,26 @@ namespace Tests
                 .SetValue(system.GetValue(null), ConfigurationManager.OpenExeConfiguration(typeof(Form1).Assembly.Location));
             var ready = new ManualResetEvent(false);
             Control control = null;
+            Exception failure = null;
             var thread = new Thread(() =>
             {
-                control = new Control();
-                control.CreateControl();
+                try
+                {
+                    control = new Control();
+                    control.CreateControl();
+                }
+                catch (Exception e)
+                {
+                    failure = e;
+                }
+
                 ready.Set();
-                Application.Run();
+                if (failure == null) Application.Run();
             }) {IsBackground = true};
             thread.SetApartmentState(ApartmentState.STA);
             thread.Start();
             ready.WaitOne();
+            if (failure != null) throw failure;
             marshal = control;
             AppDomain.CurrentDomain.ProcessExit += (s, e) =>
             {
