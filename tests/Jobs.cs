@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -217,8 +216,7 @@ namespace Tests
             var before = Total(1);
             const string text = "你好，这是一段测试语音。";
             var play = Get<Button>(form, "btn_playAudio");
-            var texts = new List<string>();
-            Do(() => play.TextChanged += (s, e) => texts.Add(play.Text));
+            var texts = Texts(play);
             Assert.Equal("语音合成成功", Synthesise(form, text));
             Assert.Equal(before - text.Length, Total(1));
             Assert.Equal(text.Length.ToString(),
@@ -277,8 +275,7 @@ namespace Tests
             var play = Get<Button>(form, "btn_playAudio");
             Post(play.PerformClick);
             Assert.Equal("请先合成音频", Message());
-            var texts = new List<string>();
-            Do(() => play.TextChanged += (s, e) => texts.Add(play.Text));
+            var texts = Texts(play);
             Synthesise(form, "今天天气很好，我们一起去公园散步吧。");
             Until(() => texts.Count == 2);
             File.Delete(Played);

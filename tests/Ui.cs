@@ -104,13 +104,20 @@ namespace Tests
         // what reached the sound device: stubs/asound.conf has ALSA write it to this WAV file
         public const string Played = "/tmp/tts-played.wav";
 
+        // the texts the button goes through from now on
+        public static List<string> Texts(Button button)
+        {
+            var texts = new List<string>();
+            Do(() => button.TextChanged += (s, e) => texts.Add(button.Text));
+            return texts;
+        }
+
         // clicks a play button and waits for it to read 播放 again; gives the texts it went through
         public static List<string> Play(Form1 form, string button)
         {
             File.Delete(Played);
-            var texts = new List<string>();
             var control = Get<Button>(form, button);
-            Do(() => control.TextChanged += (s, e) => texts.Add(control.Text));
+            var texts = Texts(control);
             Do(control.PerformClick);
             Until(() => texts.Contains("播放") ? texts : null);
             // Mono's SoundPlayer closes the device, and ALSA writes out the file, only when it is finalised
