@@ -1,7 +1,8 @@
 #!/usr/bin/python3
 # Stand-in for the maker's media and licence server, on 127.0.0.1:1990. It serves each MP3 file that the data names
-# (style samples, background music), made on request by Debian's espeak-ng saying the file's name and encoded by lame,
-# and refuses every registration code posted to /reg.
+# (style samples, background music), made on request by Debian's espeak-ng saying the file's name and encoded by lame
+# at 44.1 kHz (NLayer decodes only part of the 22.05 kHz MPEG-2 files lame makes by default), and refuses every
+# registration code posted to /reg.
 import http.server
 import json
 import os
@@ -21,7 +22,7 @@ class Handler(http.server.BaseHTTPRequestHandler):
         if extension != ".mp3":
             return self.answer(404, "text/plain", b"not found")
         wav = subprocess.run(["espeak-ng", "-w", "/dev/stdout", name.replace("-", " ")], capture_output=True, check=True).stdout
-        mp3 = subprocess.run(["lame", "--quiet", "-", "-"], input=wav, capture_output=True, check=True).stdout
+        mp3 = subprocess.run(["lame", "--quiet", "--resample", "44.1", "-", "-"], input=wav, capture_output=True, check=True).stdout
         self.answer(200, "audio/mpeg", mp3)
 
     def do_POST(self):

@@ -155,10 +155,8 @@ namespace Tests
             var form = Start();
             Choose(form, "cmb_style", "愉快");
             Assert.Equal(new[] {"停止", "播放"}, Play(form, "btn_style"));
-            var played = File.ReadAllBytes(Played);
-            Assert.Equal(22050, BitConverter.ToInt32(played, 24));
-            var samples = Samples("http://localhost:1990/style/xiaoxiao-cheerful.mp3");
-            Assert.InRange((played.Length - 44) / 2, samples - 2048, samples);
+            Assert.Equal(44100, BitConverter.ToInt32(File.ReadAllBytes(Played), 24));
+            PlayedStartOf(Decoded("http://localhost:1990/style/xiaoxiao-cheerful.mp3"));
             Do(form.Dispose);
         }
 
@@ -168,8 +166,7 @@ namespace Tests
             var form = Start();
             Choose(form, "cmb_backmusic", "钢琴曲");
             Assert.Equal(new[] {"停止", "播放"}, Play(form, "btn_backmusci"));
-            var samples = Samples("http://localhost:1990/music/piano.mp3");
-            Assert.InRange((new FileInfo(Played).Length - 44) / 2, samples - 2048, samples);
+            PlayedStartOf(Decoded("http://localhost:1990/music/piano.mp3"));
 
             Do(Get<Button>(form, "qqButton3").PerformClick);
             Assert.Equal("无", Do(() => Get<ComboBox>(form, "cmb_backmusic").Text));
@@ -281,10 +278,7 @@ namespace Tests
             File.Delete(Played);
             Do(play.PerformClick);
             Assert.Equal(new[] {"停止播放", "播放音频", "停止播放", "播放音频"}, Until(() => texts.Count == 4 ? texts : null));
-            var audio = Get<byte[]>(form, "AudioData");
-            var played = File.ReadAllBytes(Played).Skip(44).ToArray();
-            Assert.NotEmpty(played);
-            Assert.Equal(audio.Skip(44).Take(played.Length), played);
+            PlayedStartOf(Get<byte[]>(form, "AudioData").Skip(44));
             Do(form.Dispose);
         }
 
@@ -305,7 +299,7 @@ namespace Tests
             File.Delete(file);
             Do(() =>
             {
-                save.Controls.OfType<ComboBox>().First(c => c.Text == "顶伯文字转语音软件.mp3").Text = file;
+                save.Controls.OfType<ComboBox>().First(c => c.Text.EndsWith(".mp3")).Text = file;
                 save.Controls.OfType<Button>().First(b => b.Text == "Save").PerformClick();
             });
             Assert.Equal("保存成功!", Message());

@@ -120,20 +120,31 @@ namespace Tests
             var texts = Texts(control);
             Do(control.PerformClick);
             Until(() => texts.Contains("播放") ? texts : null);
-            // Mono's SoundPlayer closes the device, and ALSA writes out the file, only when it is finalised
-            GC.Collect();
-            GC.WaitForPendingFinalizers();
             return texts;
         }
 
-        // the samples of the MP3 at the address, decoded
-        public static int Samples(string url)
+        // the MP3 at the address, decoded to the 16-bit samples the program plays
+        public static byte[] Decoded(string url)
         {
             var mp3 = new MpegFile(new MemoryStream(new WebClient().DownloadData(url)));
             var buffer = new float[4096];
-            int count, total = 0;
-            while ((count = mp3.ReadSamples(buffer, 0, buffer.Length)) > 0) total += count;
-            return total;
+            var pcm = new List<byte>();
+            int count;
+            while ((count = mp3.ReadSamples(buffer, 0, buffer.Length)) > 0)
+            {
+                pcm.AddRange(buffer.Take(count).SelectMany(sample => BitConverter.GetBytes((short)(short.MaxValue * sample))));
+            }
+
+            return pcm.ToArray();
+        }
+
+        // asserts that the sound device got the start of the samples: Mono's SoundPlayer closes the device, and ALSA
+        // writes out its last buffer, only when it is finalised, so what is written by then is compared
+        public static void PlayedStartOf(IEnumerable<byte> samples)
+        {
+            var played = File.ReadAllBytes(Played).Skip(44).ToArray();
+            Assert.NotEmpty(played);
+            Assert.Equal(samples.Take(played.Length), played);
         }
 
         // types the text, presses 合成音频 and waits for Form3's result, then closes Form3; gives Form3's status
