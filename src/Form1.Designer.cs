@@ -336,7 +336,7 @@ namespace WindowsFormsApp3
             0});
             this.num_fadein.Location = new System.Drawing.Point(107, 0);
             this.num_fadein.Maximum = new decimal(new int[] {
-            1000,
+            10000,
             0,
             0,
             0});
@@ -344,10 +344,10 @@ namespace WindowsFormsApp3
             this.num_fadein.Size = new System.Drawing.Size(78, 21);
             this.num_fadein.TabIndex = 1;
             this.num_fadein.Value = new decimal(new int[] {
-            2,
             0,
             0,
-            65536});
+            0,
+            0});
             // 
             // label13
             // 

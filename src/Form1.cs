@@ -225,7 +225,7 @@ namespace WindowsFormsApp3
 		    string xml = string.Format(
 			    "<speak xmlns=\"http://www.w3.org/2001/10/synthesis\" xmlns:mstts=\"http://www.w3.org/2001/mstts\" xmlns:emo=\"http://www.w3.org/2009/10/emotionml\" version =\"1.0\" xml:lang=\"{0}\"><mstts:backgroundaudio src=\"{1}\" volume=\"{2}\" fadein=\"{3}\" fadeout=\"{4}\"/><voice name=\"{5}\"><mstts:express-as style=\"{6}\" role=\"{7}\" styledegree=\"{8}\"><prosody rate=\"{9}\" pitch=\"{10}\" volume=\"{11}\">{12}</prosody></mstts:express-as></voice></speak>",
 			    language, basicurl + backmusic, num_backmuscivolume.Value, "", "",
-			    voice, style, role, styledegree, (num_rate.Value - 100).ToString() + "%", (num_speech.Value - 100).ToString() + "%",
+			    voice, style, role, styledegree, (num_speech.Value - 100).ToString() + "%", (num_rate.Value - 100).ToString() + "%",
 			    num_volume.Value.ToString() + "%", txt_data.Text);
 
 		    return xml;
@@ -371,8 +371,8 @@ namespace WindowsFormsApp3
 			    SaveFileDialog saveFileDialog1 = new SaveFileDialog();
 			    saveFileDialog1.RestoreDirectory = true;
 			    saveFileDialog1.Title = "请选择要保存的目录";
-			    saveFileDialog1.Filter = "顶伯文字转语音软件(*.mp3)|*.mp3";
-			    saveFileDialog1.FileName = "顶伯文字转语音软件.mp3";
+			    saveFileDialog1.Filter = "顶伯文字转语音软件(*.wav)|*.wav";
+			    saveFileDialog1.FileName = "顶伯文字转语音软件.wav";
 			    if (saveFileDialog1.ShowDialog() == DialogResult.OK)
 			    {
 				    this.CombineWavFile(this.ListAudioData, saveFileDialog1.FileName);
@@ -416,9 +416,9 @@ namespace WindowsFormsApp3
 		    var dr = MyMc.getDataRow("select top 1 id,AccessToken,area from AzureTotal where id in(select tokenid from TokenVoicedata where voiceid=" + this.voiceid + ") and canuse=1 order by newid()");
 		    if(dr==null)
 			    dr = MyMc.getDataRow("select  id,AccessToken,area from AzureTotal where type='spare' and canuse=1 order by newid()");
-		    var speechKey = dr["AccessToken"].ToString();
-		    var speechRegion = dr["area"].ToString();
-		    var id = dr["ID"].ToString();
+		    var speechKey = dr?["AccessToken"].ToString();
+		    var speechRegion = dr?["area"].ToString();
+		    var id = dr?["ID"].ToString();
 		    if (this.check_token.Checked)
 		    {
 			    speechKey = this.Token;
@@ -453,9 +453,11 @@ namespace WindowsFormsApp3
 				    }));
 			    };
 			    var result = await synthesizer.SpeakSsmlAsync(ssml);
+			    synthesizer.Dispose();
 			    if (result.Reason == ResultReason.SynthesizingAudioCompleted)
 			    {
 				    this.ListAudioData.Add(result.AudioData);
+				    result.Dispose();
 				    if (i < listwenben.Count - 1)
 				    {
 					    form.label3.Text = "已合成" + (i + 1).ToString() + "/" + listwenben.Count.ToString() + "个音频";
@@ -480,6 +482,7 @@ namespace WindowsFormsApp3
 			    {
 				    SpeechSynthesisCancellationDetails cancellation = SpeechSynthesisCancellationDetails.FromResult(result);
 				    var errorDetails = cancellation.ErrorDetails;
+				    result.Dispose();
 				    LogHelper.AppendttsLog("0", "顶伯文字转语音工具", "区域：" + speechRegion + Environment.NewLine + errorDetails + Environment.NewLine + ssml);
 				    if (listwenben.Count <= 1)
 				    {
@@ -528,7 +531,7 @@ namespace WindowsFormsApp3
 		    {
 			    MyMc.getsqlcom(string.Format(
 				    @"insert into AzurettsRecord(orderid, wenben, filename, maketype, datalength, datetime, platform) 
-                            values('{0}', '{1}', '', '', '{2}', '{3}', '电脑软件')", PublicRegVar.orderid, txtdata?.Replace("'", "''"), datalenght ,DateTime.Now.ToString("yyyy-MM-dd hh:mm:ss")));
+                            values('{0}', '{1}', '', '', '{2}', '{3}', '电脑软件')", PublicRegVar.orderid, txtdata?.Replace("'", "''"), datalenght ,DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss")));
 			    var activetions=1;
 			    if (canuse)
 			    {
@@ -539,11 +542,11 @@ namespace WindowsFormsApp3
 				    activetions = 0;
 			    }
 			    MyMc.getsqlcom(string.Format("Update AzureTotal set total = total - '{0}',datetime='{1}' ,canuse={2} where id ={3}",
-				    datalenght, DateTime.Now.ToString("yyyy-MM-dd hh:mm:ss"),activetions,id));
+				    datalenght, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"),activetions,id));
 		    }
 		    catch (Exception e)
 		    {
-			    Console.WriteLine(e.ToString());
+			    LogHelper.AppendttsLog("0", "顶伯文字转语音工具", e.ToString());
 		    }
 	    }
 
@@ -551,7 +554,17 @@ namespace WindowsFormsApp3
 	    {
 		    if (MyMc.getsqldata("select 版本号 from 软件版本管理 where 软件名称 = '顶伯文字转语音工具'") == MyModule.softversion)
 		    {
-			    MakevoiceAsync();
+			    MakevoiceAsync().ContinueWith(t =>
+			    {
+				    if (t.IsFaulted)
+					    LogHelper.AppendttsLog("0", "顶伯文字转语音工具", t.Exception.ToString());
+				    if (!form.btn_makevoice.Visible)
+				    {
+					    form.label3.Text = "语音合成失败，请重试";
+					    form.label2.Image = Properties.Resources.失败;
+					    form.btn_makevoice.Visible = true;
+				    }
+			    }, TaskScheduler.FromCurrentSynchronizationContext());
 			    form.ShowDialog();
 			    if (this.AudioData != null)
 			    {
@@ -687,7 +700,7 @@ namespace WindowsFormsApp3
 
 	    private void CombineMp3(List<byte[]> listbytes, String outputfullName)
 	    {
-		    using (var output = new FileStream(outputfullName, FileMode.OpenOrCreate))
+		    using (var output = new FileStream(outputfullName, FileMode.Create))
 		    {
 			    foreach (byte[] file in listbytes)
 			    {

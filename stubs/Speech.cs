@@ -39,11 +39,16 @@ namespace Microsoft.CognitiveServices.Speech
         }
     }
 
-    public class SpeechSynthesisResult
+    public class SpeechSynthesisResult : IDisposable
     {
         internal string ErrorDetails;
         public ResultReason Reason { get; internal set; }
         public byte[] AudioData { get; internal set; }
+
+        // holds no native handle here: espeak-ng's process is closed when it has spoken
+        public void Dispose()
+        {
+        }
     }
 
     public class SpeechSynthesisEventArgs : EventArgs
@@ -61,7 +66,7 @@ namespace Microsoft.CognitiveServices.Speech
         }
     }
 
-    public class SpeechSynthesizer
+    public class SpeechSynthesizer : IDisposable
     {
         private readonly SpeechConfig config;
 
@@ -75,6 +80,10 @@ namespace Microsoft.CognitiveServices.Speech
         public Task<SpeechSynthesisResult> SpeakSsmlAsync(string ssml)
         {
             return Task.Run(() => Speak(ssml));
+        }
+
+        public void Dispose()
+        {
         }
 
         private static SpeechSynthesisResult Canceled(string error)

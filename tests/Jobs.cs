@@ -224,6 +224,11 @@ namespace Tests
             var spare = Total(3);
             Assert.Equal("语音合成成功", Synthesise(form, text));
             Assert.Equal(spare - text.Length, Total(3));
+
+            // the preview's markup takes 语速 as the rate, as the synthesis does
+            Do(() => Get<NumericUpDown>(form, "num_speech").Value = 150);
+            Assert.Contains("rate=\"50%\" pitch=\"0%\"",
+                Do(() => (string)typeof(Form1).GetMethod("getDataXML", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null)));
             Do(form.Dispose);
         }
     
@@ -241,6 +246,19 @@ namespace Tests
             Assert.Equal("0", new Myclass().getsqldata("select datalength from AzurettsRecord where wenben = '你好 & 再见'"));
             Assert.Equal("1", new Myclass().getsqldata("select canuse from AzureTotal where id = 1"));
             Assert.Null(Get<byte[]>(form, "AudioData"));
+
+            // no text, or no usable key: the progress window says it failed instead of waiting for ever
+            Assert.Equal("语音合成失败，请重试", Synthesise(form, ""));
+            new Myclass().getsqlcom("update AzureTotal set canuse = 0");
+            try
+            {
+                Assert.Equal("语音合成失败，请重试", Synthesise(form, "你好"));
+            }
+            finally
+            {
+                new Myclass().getsqlcom("update AzureTotal set canuse = 1");
+            }
+
             Do(form.Dispose);
         }
 
@@ -295,11 +313,11 @@ namespace Tests
             Post(download.PerformClick);
             Do(Get<Button>(Dialog<FormUpload>(), "btn_yes").PerformClick);
             var save = SaveDialog();
-            const string file = "/tmp/tts-download.mp3";
+            const string file = "/tmp/tts-download.wav";
             File.Delete(file);
             Do(() =>
             {
-                save.Controls.OfType<ComboBox>().First(c => c.Text.EndsWith(".mp3")).Text = file;
+                save.Controls.OfType<ComboBox>().First(c => c.Text.EndsWith(".wav")).Text = file;
                 save.Controls.OfType<Button>().First(b => b.Text == "Save").PerformClick();
             });
             Assert.Equal("保存成功!", Message());
