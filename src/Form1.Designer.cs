@@ -50,7 +50,7 @@ namespace WindowsFormsApp3
             this.label6 = new System.Windows.Forms.Label();
             this.panel7 = new System.Windows.Forms.Panel();
             this.label9 = new System.Windows.Forms.Label();
-            this.num_rate = new System.Windows.Forms.NumericUpDown();
+            this.num_pitch = new System.Windows.Forms.NumericUpDown();
             this.label5 = new System.Windows.Forms.Label();
             this.panel6 = new System.Windows.Forms.Panel();
             this.label8 = new System.Windows.Forms.Label();
@@ -117,7 +117,7 @@ namespace WindowsFormsApp3
             this.panel9.SuspendLayout();
             this.panel8.SuspendLayout();
             this.panel7.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.num_rate)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.num_pitch)).BeginInit();
             this.panel6.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.num_speech)).BeginInit();
             this.panel5.SuspendLayout();
@@ -542,7 +542,7 @@ namespace WindowsFormsApp3
             // panel7
             // 
             this.panel7.Controls.Add(this.label9);
-            this.panel7.Controls.Add(this.num_rate);
+            this.panel7.Controls.Add(this.num_pitch);
             this.panel7.Controls.Add(this.label5);
             this.panel7.Dock = System.Windows.Forms.DockStyle.Top;
             this.panel7.Location = new System.Drawing.Point(0, 154);
@@ -560,24 +560,24 @@ namespace WindowsFormsApp3
             this.label9.Text = "语调最小值50，最大值150，默认值100";
             this.label9.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // num_rate
+            // num_pitch
             // 
-            this.num_rate.Dock = System.Windows.Forms.DockStyle.Left;
-            this.num_rate.Location = new System.Drawing.Point(107, 0);
-            this.num_rate.Maximum = new decimal(new int[] {
+            this.num_pitch.Dock = System.Windows.Forms.DockStyle.Left;
+            this.num_pitch.Location = new System.Drawing.Point(107, 0);
+            this.num_pitch.Maximum = new decimal(new int[] {
             150,
             0,
             0,
             0});
-            this.num_rate.Minimum = new decimal(new int[] {
+            this.num_pitch.Minimum = new decimal(new int[] {
             50,
             0,
             0,
             0});
-            this.num_rate.Name = "num_rate";
-            this.num_rate.Size = new System.Drawing.Size(78, 21);
-            this.num_rate.TabIndex = 3;
-            this.num_rate.Value = new decimal(new int[] {
+            this.num_pitch.Name = "num_pitch";
+            this.num_pitch.Size = new System.Drawing.Size(78, 21);
+            this.num_pitch.TabIndex = 3;
+            this.num_pitch.Value = new decimal(new int[] {
             100,
             0,
             0,
@@ -1238,7 +1238,7 @@ namespace WindowsFormsApp3
             this.panel9.ResumeLayout(false);
             this.panel8.ResumeLayout(false);
             this.panel7.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.num_rate)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.num_pitch)).EndInit();
             this.panel6.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.num_speech)).EndInit();
             this.panel5.ResumeLayout(false);
@@ -1298,7 +1298,7 @@ namespace WindowsFormsApp3
         private System.Windows.Forms.ComboBox cmb_language;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Label label9;
-        private System.Windows.Forms.NumericUpDown num_rate;
+        private System.Windows.Forms.NumericUpDown num_pitch;
         private System.Windows.Forms.Label label8;
         private System.Windows.Forms.NumericUpDown num_speech;
         private System.Windows.Forms.Label label7;

@@ -225,7 +225,7 @@ namespace WindowsFormsApp3
 		    string xml = string.Format(
 			    "<speak xmlns=\"http://www.w3.org/2001/10/synthesis\" xmlns:mstts=\"http://www.w3.org/2001/mstts\" xmlns:emo=\"http://www.w3.org/2009/10/emotionml\" version =\"1.0\" xml:lang=\"{0}\"><mstts:backgroundaudio src=\"{1}\" volume=\"{2}\" fadein=\"{3}\" fadeout=\"{4}\"/><voice name=\"{5}\"><mstts:express-as style=\"{6}\" role=\"{7}\" styledegree=\"{8}\"><prosody rate=\"{9}\" pitch=\"{10}\" volume=\"{11}\">{12}</prosody></mstts:express-as></voice></speak>",
 			    language, basicurl + backmusic, num_backmuscivolume.Value, "", "",
-			    voice, style, role, styledegree, (num_speech.Value - 100).ToString() + "%", (num_rate.Value - 100).ToString() + "%",
+			    voice, style, role, styledegree, (num_speech.Value - 100).ToString() + "%", (num_pitch.Value - 100).ToString() + "%",
 			    num_volume.Value.ToString() + "%", txt_data.Text);
 
 		    return xml;
@@ -440,7 +440,7 @@ namespace WindowsFormsApp3
                                 </voice>
                               </speak>", language, ConfigurationManager.AppSettings["mediaurl"] + backmusic,
 				    num_backmuscivolume.Value, num_fadein.Value, num_fadeout.Value, voice, style, role, num_degree.Value,
-				    num_speech.Value - 100, num_rate.Value - 100, num_volume.Value, listwenben[i]);
+				    num_speech.Value - 100, num_pitch.Value - 100, num_volume.Value, listwenben[i]);
 
 			    var synthesizer = new Microsoft.CognitiveServices.Speech.SpeechSynthesizer(speechConfig, null);
 			    int totalsize = 0;
