@@ -49,8 +49,7 @@ namespace WindowsFormsApp3
 			    request.Timeout = 20000;
 			    using (var stream = request.GetResponse().GetResponseStream())
 			    {
-				    var bitmap = Image.FromStream(stream);
-				    this.pictureBox1.BackgroundImage = bitmap;
+				    this.pictureBox1.BackgroundImage = Image.FromStream(stream);
 			    }
 		    }
 		    catch (Exception ex)
@@ -62,8 +61,7 @@ namespace WindowsFormsApp3
 	    {
 		    if (toolBar1.SelectedIndex == 2)
 		    {
-			    var form4 = new Form4();
-			    form4.ShowDialog();
+			    new Form4().ShowDialog();
 			    return;
 		    }
 
@@ -222,13 +220,11 @@ namespace WindowsFormsApp3
 
 	    private string getDataXML()
 	    {
-		    string xml = string.Format(
+		    return string.Format(
 			    "<speak xmlns=\"http://www.w3.org/2001/10/synthesis\" xmlns:mstts=\"http://www.w3.org/2001/mstts\" xmlns:emo=\"http://www.w3.org/2009/10/emotionml\" version =\"1.0\" xml:lang=\"{0}\"><mstts:backgroundaudio src=\"{1}\" volume=\"{2}\" fadein=\"{3}\" fadeout=\"{4}\"/><voice name=\"{5}\"><mstts:express-as style=\"{6}\" role=\"{7}\" styledegree=\"{8}\"><prosody rate=\"{9}\" pitch=\"{10}\" volume=\"{11}\">{12}</prosody></mstts:express-as></voice></speak>",
 			    language, basicurl + backmusic, num_backmuscivolume.Value, "", "",
 			    voice, style, role, styledegree, (num_speech.Value - 100).ToString() + "%", (num_pitch.Value - 100).ToString() + "%",
 			    num_volume.Value.ToString() + "%", txt_data.Text);
-
-		    return xml;
 	    }
 
 	    private NAudioPlayUrlMusic UrlMusic = new NAudioPlayUrlMusic();
@@ -351,8 +347,7 @@ namespace WindowsFormsApp3
 			    frmup.ShowDialog();
 			    if (frmup.DialogResult == DialogResult.No)
 			    {
-				    Form4 frm = new Form4();
-				    frm.ShowDialog();
+				    new Form4().ShowDialog();
 				    return;
 			    }
 			    else if (frmup.DialogResult == DialogResult.Cancel)
@@ -573,8 +568,7 @@ namespace WindowsFormsApp3
 		    }
 		    else
 		    {
-			    FormVersion frm = new FormVersion();
-			    frm.ShowDialog();
+			    new FormVersion().ShowDialog();
 		    }
 	    }
 
@@ -795,8 +789,7 @@ namespace WindowsFormsApp3
 	    {
 		    if (Myclass.boolConnect())
 		    {
-			    FormVersion frm = new FormVersion();
-			    frm.ShowDialog();
+			    new FormVersion().ShowDialog();
 		    }
 		    else
 			    Frm_msg.show("提示！", "网络连接不正常，请联网后再试！" + Environment.NewLine + MyModule.softversion);
