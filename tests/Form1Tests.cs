@@ -14,7 +14,7 @@ using static Tests.Ui;
 
 namespace Tests
 {
-    public class Jobs
+    public class Form1Tests
     {
         [Fact]
         public void StartOpensTheWindowUnregistered()
